@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace PNotes.NET {
+    enum DlgAddEditMode {
+        Add,
+        Edit,
+    }
+}
