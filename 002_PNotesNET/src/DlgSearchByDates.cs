@@ -3,9 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using PNotes.NET.Dock;
 using PNControls;
-using PNRichEdit;
 
 namespace PNotes.NET
 {
@@ -407,16 +405,16 @@ namespace PNotes.NET
                 // Every flag starts as Ascending, so the first click on a column sorts it
                 // descending. After that, each click flips that column's own order.
                 // DataPropertyName matches the DataTable column name, which the sort expression
-                // needs.
+                // needs in brackets, since the names hold spaces.
                 if (this.m_Orders[e.ColumnIndex] == SortOrder.Ascending)
                 {
                     this.m_Orders[e.ColumnIndex] = SortOrder.Descending;
-                    this.tDates.DefaultView.Sort = this.grdDates.Columns[e.ColumnIndex].DataPropertyName + " DESC";
+                    this.tDates.DefaultView.Sort = "[" + this.grdDates.Columns[e.ColumnIndex].DataPropertyName + "] DESC";
                 }
                 else
                 {
                     this.m_Orders[e.ColumnIndex] = SortOrder.Ascending;
-                    this.tDates.DefaultView.Sort = this.grdDates.Columns[e.ColumnIndex].DataPropertyName + " ASC";
+                    this.tDates.DefaultView.Sort = "[" + this.grdDates.Columns[e.ColumnIndex].DataPropertyName + "] ASC";
                 }
             }
             catch (Exception ex)

@@ -73,6 +73,7 @@ namespace PNotes.NET
             mnuMain = new MenuStrip { Name = "mnuMain" };
             var mnuFile = new ToolStripMenuItem("File") { Name = "mnuFile" };
             mnuFile.DropDownItems.Add(new ToolStripMenuItem("New note", null, (s, e) => PNNotesOperations.NewNote()) { Name = "mnuNewNote" });
+            mnuFile.DropDownItems.Add(new ToolStripMenuItem("Search by dates", null, (s, e) => ShowSearchByDates()) { Name = "mnuSearchByDates" });
             mnuFile.DropDownItems.Add(new ToolStripSeparator());
             mnuFile.DropDownItems.Add(new ToolStripMenuItem("Exit", null, (s, e) => Close()) { Name = "mnuExit" });
             var mnuHelp = new ToolStripMenuItem("Help") { Name = "mnuHelp" };
@@ -92,6 +93,19 @@ namespace PNotes.NET
             {
                 PNNotesOperations.ShowHideSpecificNote(note, true);
             }
+        }
+
+        /// <summary>
+        /// Opens Search by dates, or brings the open one forward.
+        /// </summary>
+        internal void ShowSearchByDates()
+        {
+            if (PNStatic.FormSearchByDates != null)
+            {
+                PNStatic.FormSearchByDates.BringToFront();
+                return;
+            }
+            new DlgSearchByDates().Show(this);
         }
 
         internal void ShowAbout()

@@ -14,7 +14,7 @@ namespace PNotes.NET
         internal static PNSettings Settings = new PNSettings();
         internal static PNNotesCollection Notes = new PNNotesCollection();
         internal static FormMain FormMain;
-        internal static Form FormSearchByDates;
+        internal static DlgSearchByDates FormSearchByDates;
         internal static PrivateFontCollection PrivateFonts = new PrivateFontCollection();
         internal static string DataDir = Path.Combine(Path.GetTempPath(), "pnotes");
         /// <summary>
