@@ -68,7 +68,7 @@ namespace PNotes.NET {
 
                 Directory.SetCurrentDirectory(WorkingDirectory);
 
-                Process.Start(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Pnotes.NET.exe");
+                Process.Start(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "PNotes.NET.exe"));
             }
             catch {
             }
