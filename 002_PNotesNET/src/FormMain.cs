@@ -74,6 +74,7 @@ namespace PNotes.NET
             var mnuFile = new ToolStripMenuItem("File") { Name = "mnuFile" };
             mnuFile.DropDownItems.Add(new ToolStripMenuItem("New note", null, (s, e) => PNNotesOperations.NewNote()) { Name = "mnuNewNote" });
             mnuFile.DropDownItems.Add(new ToolStripMenuItem("Search by dates", null, (s, e) => ShowSearchByDates()) { Name = "mnuSearchByDates" });
+            mnuFile.DropDownItems.Add(new ToolStripMenuItem("Preferences", null, (s, e) => ShowPreferences()) { Name = "mnuPreferences" });
             mnuFile.DropDownItems.Add(new ToolStripSeparator());
             mnuFile.DropDownItems.Add(new ToolStripMenuItem("Exit", null, (s, e) => Close()) { Name = "mnuExit" });
             var mnuHelp = new ToolStripMenuItem("Help") { Name = "mnuHelp" };
@@ -106,6 +107,14 @@ namespace PNotes.NET
                 return;
             }
             new DlgSearchByDates().Show(this);
+        }
+
+        internal void ShowPreferences()
+        {
+            using (var dlg = new DlgSettings())
+            {
+                dlg.ShowDialog(this);
+            }
         }
 
         internal void ShowAbout()

@@ -25,6 +25,20 @@ namespace PNotes.NET
             }
         }
 
+        /// <summary>
+        /// A deep copy, for a dialog to edit.
+        /// </summary>
+        internal PNSettings Clone()
+        {
+            var serializer = new XmlSerializer(typeof(PNSettings));
+            using (var stream = new MemoryStream())
+            {
+                serializer.Serialize(stream, this);
+                stream.Position = 0;
+                return (PNSettings)serializer.Deserialize(stream);
+            }
+        }
+
         internal void Save()
         {
             Directory.CreateDirectory(PNStatic.DataDir);
@@ -41,8 +55,32 @@ namespace PNotes.NET
         public string Language = "english.xml";
     }
 
+    /// <summary>
+    /// The General page. Each check box keeps its value in the field named as the check box
+    /// without its "chk" prefix.
+    /// </summary>
     public class PNGeneralSettings
     {
         public string DateFormat = "dd MMM yyyy HH:mm";
+        public string TimeFormat = "HH:mm";
+        public int AutosavePeriod = 5;
+        public int WidthSknlsDef = 240;
+        public int HeightSknlsDef = 200;
+        public bool RunOnStart;
+        public bool ShowCPOnStart;
+        public bool ShowPriority;
+        public bool CheckNewVersionOnStart;
+        public bool HideToolbar;
+        public bool CustomFont;
+        public bool ShowScrollbar;
+        public bool HideDelete;
+        public bool ChangeHideToDelete;
+        public bool HideHide;
+        public bool SaveOnExit;
+        public bool ConfirmSave = true;
+        public bool ConfirmDelete = true;
+        public bool SaveWithoutConfirm;
+        public bool Autosave;
+        public bool WarnBeforeEmptyBin;
     }
 }

@@ -24,7 +24,7 @@ namespace PNotes.Tests
             Assert.Equal("dd.MM.yyyy", PNStatic.Settings.GeneralSettings.DateFormat);
             Assert.Equal("kept", PNStatic.Notes.Single().Text);
             var items = form.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Select(i => i.Text);
-            Assert.Equal(new[] { "New note", "Search by dates", "Exit", "About" }, items);
+            Assert.Equal(new[] { "New note", "Search by dates", "Preferences", "Exit", "About" }, items);
             form.Close();
         }
     }

@@ -19,3 +19,17 @@ namespace PNotes.Tests
         }
     }
 }
+
+namespace PNotes.Tests
+{
+    internal static class Find
+    {
+        /// <summary>
+        /// The control of that name anywhere in the form.
+        /// </summary>
+        internal static T In<T>(System.Windows.Forms.Control form, string name) where T : System.Windows.Forms.Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+    }
+}

@@ -1,0 +1,443 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PNotes.NET
+{
+    /// <summary>
+    /// Preferences. The dialog edits a copy of the settings: OK saves and applies it, Cancel drops
+    /// it.
+    /// </summary>
+    public partial class DlgSettings : Form
+    {
+        private const string DATE_FORMAT_CHARS = "dMyHhmst";
+        private const string TIME_FORMAT_CHARS = "Hhmst";
+        private readonly PNSettings m_Settings;
+
+        public DlgSettings()
+        {
+            InitializeComponent();
+            m_Settings = PNStatic.Settings.Clone();
+        }
+
+        #region Frame
+        private void DlgSettings_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                if (PNStatic.Settings.Config.FontUi != "Microsoft Sans Serif, 8.25pt") Font = PNSingleton.Instance.FontUi;
+                PNLang.Instance.ApplyControlLanguage(this);
+                Text = PNLang.Instance.GetCaptionText("settings", "Preferences");
+                loadGeneral();
+                showPage(cmdPageGeneral);
+            }
+            catch (Exception ex)
+            {
+                PNStatic.LogException(ex, true);
+            }
+        }
+
+        private void pageButton_Click(object sender, EventArgs e)
+        {
+            showPage((ToolStripButton)sender);
+        }
+
+        /// <summary>
+        /// Shows the page of the button. Misc is the end of the General panel, scrolled into view.
+        /// </summary>
+        private void showPage(ToolStripButton button)
+        {
+            foreach (ToolStripButton b in tbrPages.Items) b.Checked = b == button;
+            pnlGeneral.Visible = button == cmdPageGeneral || button == cmdPageMisc;
+            pnlProtection.Visible = button == cmdPageProtection;
+            pnlNetwork.Visible = button == cmdPageNetwork;
+            pnlGeneral.AutoScrollPosition = new Point(0, button == cmdPageMisc ? pnsMiscMisc.Top - pnlGeneral.AutoScrollPosition.Y - 6 : 0);
+        }
+
+        private void cmdOK_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                bool languageChanged = m_Settings.Config.Language != PNStatic.Settings.Config.Language;
+                PNStatic.Settings = m_Settings;
+                m_Settings.Save();
+                if (languageChanged)
+                {
+                    PNLang.Instance.LoadLanguage(m_Settings.Config.Language);
+                    PNStatic.FormMain.RaiseLanguageChanged();
+                }
+                DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                PNStatic.LogException(ex, true);
+            }
+        }
+
+        /// <summary>
+        /// Every control below the given one.
+        /// </summary>
+        private static IEnumerable<Control> allControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in allControls(c)) yield return child;
+            }
+        }
+
+        /// <summary>
+        /// Checks each check box on the page whose name, less its "chk" prefix, names a true field
+        /// of the settings.
+        /// </summary>
+        private static void loadChecks(Control page, object settings)
+        {
+            foreach (var chk in allControls(page).OfType<CheckBox>())
+            {
+                var field = settings.GetType().GetField(chk.Name.Substring(3));
+                if (field != null) chk.Checked = (bool)field.GetValue(settings);
+            }
+        }
+
+        /// <summary>
+        /// Keeps the check box in the settings field named as the check box less its "chk" prefix.
+        /// </summary>
+        private static void keepCheck(object sender, object settings)
+        {
+            var chk = (CheckBox)sender;
+            settings.GetType().GetField(chk.Name.Substring(3)).SetValue(settings, chk.Checked);
+        }
+
+        private void numericTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void ownerDrawList_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index < 0) return;
+            string text = sender is ListBox ? ((ListBox)sender).GetItemText(((ListBox)sender).Items[e.Index]) : ((ComboBox)sender).GetItemText(((ComboBox)sender).Items[e.Index]);
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            e.DrawFocusRectangle();
+        }
+        #endregion
+
+        #region General
+        private void loadGeneral()
+        {
+            var general = m_Settings.GeneralSettings;
+            loadChecks(pnlGeneral, general);
+            updAutosave.Enabled = general.Autosave;
+            updAutosave.Value = Math.Max(updAutosave.Minimum, Math.Min(updAutosave.Maximum, general.AutosavePeriod));
+            txtWidthSknlsDef.Text = general.WidthSknlsDef.ToString(CultureInfo.InvariantCulture);
+            txtHeightSknlsDef.Text = general.HeightSknlsDef.ToString(CultureInfo.InvariantCulture);
+            txtDTF.Text = general.DateFormat;
+            txtTF.Text = general.TimeFormat;
+            if (Directory.Exists(PNLang.LangDir))
+            {
+                cboLanguage.Items.AddRange(Directory.GetFiles(PNLang.LangDir, "*.xml").Select(Path.GetFileName).OrderBy(f => f).Cast<object>().ToArray());
+            }
+            cboLanguage.SelectedItem = m_Settings.Config.Language;
+        }
+
+        private void generalCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            keepCheck(sender, m_Settings.GeneralSettings);
+            if (sender == chkAutosave) updAutosave.Enabled = chkAutosave.Checked;
+        }
+
+        private void updAutosave_ValueChanged(object sender, EventArgs e)
+        {
+            m_Settings.GeneralSettings.AutosavePeriod = (int)updAutosave.Value;
+        }
+
+        private void txtWidthSknlsDef_TextChanged(object sender, EventArgs e)
+        {
+            int value;
+            if (int.TryParse(txtWidthSknlsDef.Text, out value)) m_Settings.GeneralSettings.WidthSknlsDef = value;
+        }
+
+        private void txtHeightSknlsDef_TextChanged(object sender, EventArgs e)
+        {
+            int value;
+            if (int.TryParse(txtHeightSknlsDef.Text, out value)) m_Settings.GeneralSettings.HeightSknlsDef = value;
+        }
+
+        private void txtDTF_TextChanged(object sender, EventArgs e)
+        {
+            m_Settings.GeneralSettings.DateFormat = txtDTF.Text;
+            lblDTF.Text = formatSample(txtDTF.Text);
+        }
+
+        private void txtTF_TextChanged(object sender, EventArgs e)
+        {
+            m_Settings.GeneralSettings.TimeFormat = txtTF.Text;
+            lblTF.Text = formatSample(txtTF.Text);
+        }
+
+        private static string formatSample(string format)
+        {
+            try
+            {
+                return format.Trim().Length == 0 ? "" : DateTime.Now.ToString(format, new CultureInfo(PNLang.Instance.GetLanguageCulture()));
+            }
+            catch (FormatException)
+            {
+                return "";
+            }
+        }
+
+        private void txtDTF_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = char.IsLetter(e.KeyChar) && DATE_FORMAT_CHARS.IndexOf(e.KeyChar) < 0;
+        }
+
+        private void txtTF_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = char.IsLetter(e.KeyChar) && TIME_FORMAT_CHARS.IndexOf(e.KeyChar) < 0;
+        }
+
+        private void cmdDTF_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, PNLang.Instance.GetMessageText("dtf_help", "d, dd - day; ddd, dddd - day name\nM, MM - month; MMM, MMMM - month name\nyy, yyyy - year\nH, HH - hour (0-23); h, hh - hour (1-12)\nm, mm - minutes; s, ss - seconds; t, tt - AM/PM"), Text);
+        }
+
+        private void cmdTF_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, PNLang.Instance.GetMessageText("tf_help", "H, HH - hour (0-23); h, hh - hour (1-12)\nm, mm - minutes; s, ss - seconds; t, tt - AM/PM"), Text);
+        }
+
+        private void cboLanguage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cboLanguage.SelectedItem != null) m_Settings.Config.Language = (string)cboLanguage.SelectedItem;
+        }
+        #endregion
+
+        #region Other pages
+        private void grdSearchProvs_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void grdSearchProvs_SelectionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddProv_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditProv_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteProv_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void grdExternals_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void grdExternals_SelectionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddExt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditExt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteExt_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lstTags_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtTag_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddTag_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteTag_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void protectionCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void fullBackupCheck_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void dtpFullBackup_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void grdLocalSync_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void grdLocalSync_SelectionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddComp_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditComp_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdRemoveComp_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void updBackup_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdCreatePwrd_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdRemovePwrd_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdChangePwrd_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void grdContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void grdContacts_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+        }
+
+        private void grdContacts_SelectionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tvwContactsGroups_PNTreeNodeDoubleClick(object sender, PNControls.PNTreeNodeDoubleClickEventArgs e)
+        {
+        }
+
+        private void tvwContactsGroups_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+        }
+
+        private void cmdAddGroup_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditGroup_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteGroup_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtExchPort_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdRemovePostPlugin_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdCheckPlugUpdate_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cboPostCount_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void lstSocial_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+        }
+
+        private void lstSocial_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdRemoveSyncPlugin_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdSyncNow_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void networkCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdCheckSyncPlugUpdate_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void lstSyncPlugins_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+        }
+
+        private void lstSyncPlugins_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void grdMailContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void grdMailContacts_SelectionChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdAddMailContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdEditMailContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdDeleteMailContact_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdClearMailContacts_Click(object sender, EventArgs e)
+        {
+        }
+        #endregion
+    }
+}
