@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -33,6 +34,9 @@ namespace PNotes.NET
                 PNLang.Instance.ApplyControlLanguage(this);
                 Text = PNLang.Instance.GetCaptionText("settings", "Preferences");
                 loadGeneral();
+                loadTable(tSearchProviders, m_Settings.SearchProviders);
+                loadTable(tExternals, m_Settings.Externals);
+                lstTags.Items.AddRange(m_Settings.Tags.Cast<object>().ToArray());
                 showPage(cmdPageGeneral);
             }
             catch (Exception ex)
@@ -62,6 +66,9 @@ namespace PNotes.NET
         {
             try
             {
+                m_Settings.SearchProviders = tableRows(tSearchProviders);
+                m_Settings.Externals = tableRows(tExternals);
+                m_Settings.Tags = lstTags.Items.Cast<string>().ToList();
                 bool languageChanged = m_Settings.Config.Language != PNStatic.Settings.Config.Language;
                 PNStatic.Settings = m_Settings;
                 m_Settings.Save();
@@ -110,6 +117,80 @@ namespace PNotes.NET
         {
             var chk = (CheckBox)sender;
             settings.GetType().GetField(chk.Name.Substring(3)).SetValue(settings, chk.Checked);
+        }
+
+        private static void loadTable(DataTable table, List<string[]> rows)
+        {
+            foreach (var row in rows) table.Rows.Add(row);
+        }
+
+        private static List<string[]> tableRows(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(Convert.ToString).ToArray()).ToList();
+        }
+
+        private static DataRow selectedRow(DataGridView grid)
+        {
+            return grid.SelectedRows.Count > 0 ? ((DataRowView)grid.SelectedRows[0].DataBoundItem).Row : null;
+        }
+
+        /// <summary>
+        /// The grid's visible column headers: the fields that the add/edit dialog asks for.
+        /// </summary>
+        private static string[] fieldLabels(DataGridView grid)
+        {
+            return grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray();
+        }
+
+        private static IEnumerable<string> rowNames(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]));
+        }
+
+        /// <summary>
+        /// Asks for a new row of the grid's table and adds it.
+        /// </summary>
+        private void addRow(DataGridView grid, DataTable table, string caption)
+        {
+            using (var dlg = new DlgAddEdit(DlgAddEditMode.Add, caption, fieldLabels(grid), null, rowNames(table)))
+            {
+                if (dlg.ShowDialog(this) == DialogResult.OK) table.Rows.Add(dlg.Values);
+            }
+        }
+
+        /// <summary>
+        /// Asks for the selected row's new values and keeps them.
+        /// </summary>
+        private void editRow(DataGridView grid, DataTable table, string caption)
+        {
+            DataRow row = selectedRow(grid);
+            if (row == null) return;
+            string[] labels = fieldLabels(grid);
+            string[] values = labels.Select((l, i) => Convert.ToString(row[i])).ToArray();
+            using (var dlg = new DlgAddEdit(DlgAddEditMode.Edit, caption, labels, values, rowNames(table).Where(n => n != values[0])))
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                for (int i = 0; i < labels.Length; i++) row[i] = dlg.Values[i];
+            }
+        }
+
+        /// <summary>
+        /// Removes the selected row after the user confirms.
+        /// </summary>
+        private void deleteRow(DataGridView grid, DataTable table)
+        {
+            DataRow row = selectedRow(grid);
+            if (row != null && confirm(PNLang.Instance.GetMessageText("delete_item", "Delete the selected item?"))) table.Rows.Remove(row);
+        }
+
+        private bool confirm(string question)
+        {
+            return MessageBox.Show(this, question, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        private static void enableRowButtons(DataGridView grid, params ToolStripItem[] buttons)
+        {
+            foreach (var button in buttons) button.Enabled = grid.SelectedRows.Count > 0;
         }
 
         private void numericTextBox_KeyPress(object sender, KeyPressEventArgs e)
@@ -218,63 +299,81 @@ namespace PNotes.NET
         }
         #endregion
 
-        #region Other pages
-        private void grdSearchProvs_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void grdSearchProvs_SelectionChanged(object sender, EventArgs e)
-        {
-        }
-
+        #region Misc
         private void cmdAddProv_Click(object sender, EventArgs e)
         {
+            addRow(grdSearchProvs, tSearchProviders, PNLang.Instance.GetCaptionText("search_provider", "Search provider"));
         }
 
         private void cmdEditProv_Click(object sender, EventArgs e)
         {
+            editRow(grdSearchProvs, tSearchProviders, PNLang.Instance.GetCaptionText("search_provider", "Search provider"));
+        }
+
+        private void grdSearchProvs_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) editRow(grdSearchProvs, tSearchProviders, PNLang.Instance.GetCaptionText("search_provider", "Search provider"));
         }
 
         private void cmdDeleteProv_Click(object sender, EventArgs e)
         {
+            deleteRow(grdSearchProvs, tSearchProviders);
         }
 
-        private void grdExternals_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void grdSearchProvs_SelectionChanged(object sender, EventArgs e)
         {
-        }
-
-        private void grdExternals_SelectionChanged(object sender, EventArgs e)
-        {
+            enableRowButtons(grdSearchProvs, cmdEditProv, cmdDeleteProv);
         }
 
         private void cmdAddExt_Click(object sender, EventArgs e)
         {
+            addRow(grdExternals, tExternals, PNLang.Instance.GetCaptionText("external_program", "External program"));
         }
 
         private void cmdEditExt_Click(object sender, EventArgs e)
         {
+            editRow(grdExternals, tExternals, PNLang.Instance.GetCaptionText("external_program", "External program"));
+        }
+
+        private void grdExternals_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) editRow(grdExternals, tExternals, PNLang.Instance.GetCaptionText("external_program", "External program"));
         }
 
         private void cmdDeleteExt_Click(object sender, EventArgs e)
         {
+            deleteRow(grdExternals, tExternals);
         }
 
-        private void lstTags_SelectedIndexChanged(object sender, EventArgs e)
+        private void grdExternals_SelectionChanged(object sender, EventArgs e)
         {
+            enableRowButtons(grdExternals, cmdEditExt, cmdDeleteExt);
         }
 
         private void txtTag_TextChanged(object sender, EventArgs e)
         {
+            cmdAddTag.Enabled = txtTag.Text.Trim().Length > 0 && !lstTags.Items.Contains(txtTag.Text.Trim());
         }
 
         private void cmdAddTag_Click(object sender, EventArgs e)
         {
+            if (!cmdAddTag.Enabled) return;
+            lstTags.Items.Add(txtTag.Text.Trim());
+            txtTag.Text = "";
+        }
+
+        private void lstTags_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cmdDeleteTag.Enabled = lstTags.SelectedIndex >= 0;
         }
 
         private void cmdDeleteTag_Click(object sender, EventArgs e)
         {
+            if (lstTags.SelectedIndex >= 0) lstTags.Items.RemoveAt(lstTags.SelectedIndex);
         }
+        #endregion
 
+        #region Other pages
         private void protectionCheckBox_CheckedChanged(object sender, EventArgs e)
         {
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -10,6 +11,12 @@ namespace PNotes.NET
     {
         public PNConfig Config = new PNConfig();
         public PNGeneralSettings GeneralSettings = new PNGeneralSettings();
+        /// <summary>
+        /// Rows of the Misc page's lists: name and query line; name, program and command line.
+        /// </summary>
+        public List<string[]> SearchProviders = new List<string[]>();
+        public List<string[]> Externals = new List<string[]>();
+        public List<string> Tags = new List<string>();
 
         private static string FilePath
         {
