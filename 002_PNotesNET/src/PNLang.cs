@@ -54,7 +54,10 @@ namespace PNotes.NET
         {
             foreach (Control c in control.Controls)
             {
-                c.Text = getText("control", c.Name) ?? c.Text;
+                // Only a text that the file holds is set: setting Text has side effects on some
+                // controls, such as a DateTimePicker parsing it.
+                string text = getText("control", c.Name);
+                if (text != null) c.Text = text;
                 var strip = c as ToolStrip;
                 if (strip != null) applyItemsLanguage(strip.Items);
                 var grid = c as DataGridView;
@@ -62,7 +65,8 @@ namespace PNotes.NET
                 {
                     foreach (DataGridViewColumn column in grid.Columns)
                     {
-                        column.HeaderText = getText("control", column.Name) ?? column.HeaderText;
+                        string header = getText("control", column.Name);
+                        if (header != null) column.HeaderText = header;
                     }
                 }
                 ApplyControlLanguage(c);
@@ -73,7 +77,8 @@ namespace PNotes.NET
         {
             foreach (ToolStripItem item in items)
             {
-                item.Text = getText("control", item.Name) ?? item.Text;
+                string text = getText("control", item.Name);
+                if (text != null) item.Text = text;
                 var dropDown = item as ToolStripDropDownItem;
                 if (dropDown != null) applyItemsLanguage(dropDown.DropDownItems);
             }
