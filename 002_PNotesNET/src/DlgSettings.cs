@@ -34,6 +34,7 @@ namespace PNotes.NET
                 PNLang.Instance.ApplyControlLanguage(this);
                 Text = PNLang.Instance.GetCaptionText("settings", "Preferences");
                 loadGeneral();
+                loadProtection();
                 loadTable(tSearchProviders, m_Settings.SearchProviders);
                 loadTable(tExternals, m_Settings.Externals);
                 lstTags.Items.AddRange(m_Settings.Tags.Cast<object>().ToArray());
@@ -66,6 +67,7 @@ namespace PNotes.NET
         {
             try
             {
+                m_Settings.Protection.SyncComps = tableRows(tSync);
                 m_Settings.SearchProviders = tableRows(tSearchProviders);
                 m_Settings.Externals = tableRows(tExternals);
                 m_Settings.Tags = lstTags.Items.Cast<string>().ToList();
@@ -299,6 +301,111 @@ namespace PNotes.NET
         }
         #endregion
 
+        #region Protection
+        private void loadProtection()
+        {
+            var protection = m_Settings.Protection;
+            loadChecks(pnlProtection, protection);
+            updBackup.Enabled = protection.BackupBeforeSaving;
+            updBackup.Value = Math.Max(updBackup.Minimum, Math.Min(updBackup.Maximum, protection.BackupCount));
+            var culture = new CultureInfo(PNLang.Instance.GetLanguageCulture());
+            foreach (var chk in grpFullBackup.Controls.OfType<CheckBox>())
+            {
+                int day = int.Parse((string)chk.Tag);
+                chk.Text = culture.DateTimeFormat.AbbreviatedDayNames[day];
+                chk.Checked = protection.FullBackupDays.Contains(day);
+            }
+            dtpFullBackup.CustomFormat = m_Settings.GeneralSettings.TimeFormat;
+            dtpFullBackup.Value = protection.FullBackupTime;
+            loadTable(tSync, protection.SyncComps);
+            enablePasswordButtons();
+        }
+
+        private void enablePasswordButtons()
+        {
+            bool hasPassword = m_Settings.Protection.PasswordHash != "";
+            cmdCreatePwrd.Enabled = !hasPassword;
+            cmdChangePwrd.Enabled = cmdRemovePwrd.Enabled = hasPassword;
+        }
+
+        /// <summary>
+        /// Asks for the password as the button needs and keeps the new hash.
+        /// </summary>
+        private void askPassword(Button button, bool askNew)
+        {
+            using (var dlg = new DlgPassword(button.Text, m_Settings.Protection.PasswordHash, askNew))
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                m_Settings.Protection.PasswordHash = dlg.NewHash;
+            }
+            enablePasswordButtons();
+        }
+
+        private void cmdCreatePwrd_Click(object sender, EventArgs e)
+        {
+            askPassword(cmdCreatePwrd, true);
+        }
+
+        private void cmdChangePwrd_Click(object sender, EventArgs e)
+        {
+            askPassword(cmdChangePwrd, true);
+        }
+
+        private void cmdRemovePwrd_Click(object sender, EventArgs e)
+        {
+            askPassword(cmdRemovePwrd, false);
+        }
+
+        private void protectionCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            keepCheck(sender, m_Settings.Protection);
+            if (sender == chkBackupBeforeSaving) updBackup.Enabled = chkBackupBeforeSaving.Checked;
+        }
+
+        private void updBackup_ValueChanged(object sender, EventArgs e)
+        {
+            m_Settings.Protection.BackupCount = (int)updBackup.Value;
+        }
+
+        private void fullBackupCheck_CheckedChanged(object sender, EventArgs e)
+        {
+            var chk = (CheckBox)sender;
+            int day = int.Parse((string)chk.Tag);
+            m_Settings.Protection.FullBackupDays.Remove(day);
+            if (chk.Checked) m_Settings.Protection.FullBackupDays.Add(day);
+        }
+
+        private void dtpFullBackup_ValueChanged(object sender, EventArgs e)
+        {
+            m_Settings.Protection.FullBackupTime = dtpFullBackup.Value;
+        }
+
+        private void cmdAddComp_Click(object sender, EventArgs e)
+        {
+            addRow(grdLocalSync, tSync, PNLang.Instance.GetCaptionText("sync_computer", "Computer"));
+        }
+
+        private void cmdEditComp_Click(object sender, EventArgs e)
+        {
+            editRow(grdLocalSync, tSync, PNLang.Instance.GetCaptionText("sync_computer", "Computer"));
+        }
+
+        private void grdLocalSync_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) editRow(grdLocalSync, tSync, PNLang.Instance.GetCaptionText("sync_computer", "Computer"));
+        }
+
+        private void cmdRemoveComp_Click(object sender, EventArgs e)
+        {
+            deleteRow(grdLocalSync, tSync);
+        }
+
+        private void grdLocalSync_SelectionChanged(object sender, EventArgs e)
+        {
+            enableRowButtons(grdLocalSync, cmdEditComp, cmdRemoveComp);
+        }
+        #endregion
+
         #region Misc
         private void cmdAddProv_Click(object sender, EventArgs e)
         {
@@ -374,54 +481,6 @@ namespace PNotes.NET
         #endregion
 
         #region Other pages
-        private void protectionCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void fullBackupCheck_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void dtpFullBackup_ValueChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void grdLocalSync_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void grdLocalSync_SelectionChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdAddComp_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdEditComp_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdRemoveComp_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void updBackup_ValueChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdCreatePwrd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdRemovePwrd_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdChangePwrd_Click(object sender, EventArgs e)
-        {
-        }
-
         private void grdContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
         }

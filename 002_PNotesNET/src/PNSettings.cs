@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
@@ -11,6 +12,7 @@ namespace PNotes.NET
     {
         public PNConfig Config = new PNConfig();
         public PNGeneralSettings GeneralSettings = new PNGeneralSettings();
+        public PNProtectionSettings Protection = new PNProtectionSettings();
         /// <summary>
         /// Rows of the Misc page's lists: name and query line; name, program and command line.
         /// </summary>
@@ -54,6 +56,29 @@ namespace PNotes.NET
                 new XmlSerializer(typeof(PNSettings)).Serialize(stream, this);
             }
         }
+    }
+
+    /// <summary>
+    /// The Protection page. The password is kept as its hash only; check boxes as on the General
+    /// page.
+    /// </summary>
+    public class PNProtectionSettings
+    {
+        public string PasswordHash = "";
+        public bool PromptForPassword;
+        public bool IncludeBinInLocalSync;
+        public bool DonotShowProtected;
+        public bool SilentFullBackup;
+        public bool BackupBeforeSaving;
+        public bool HideTrayIcon;
+        public bool StoreEncrypted;
+        public int BackupCount = 3;
+        public List<int> FullBackupDays = new List<int>();
+        public DateTime FullBackupTime = new DateTime(2000, 1, 1, 0, 0, 0);
+        /// <summary>
+        /// Local synchronization computers: computer name, notes file and DB file locations.
+        /// </summary>
+        public List<string[]> SyncComps = new List<string[]>();
     }
 
     public class PNConfig
