@@ -13,6 +13,7 @@ namespace PNotes.NET
     {
         private readonly TextBox[] m_Boxes;
         private readonly List<string> m_UsedNames;
+        private ComboBox cboChoice;
 
         internal DlgAddEdit(DlgAddEditMode mode, string caption, string[] labels, string[] values, IEnumerable<string> usedNames)
         {
@@ -47,11 +48,32 @@ namespace PNotes.NET
         }
 
         /// <summary>
+        /// Adds a list to choose one of the items from, such as a contact's group.
+        /// </summary>
+        internal void AddChoice(string label, string[] items, string selected)
+        {
+            int top = ClientSize.Height - 36;
+            Controls.Add(new Label { Text = label, Location = new Point(12, top), AutoSize = true });
+            cboChoice = new ComboBox { Name = "cboChoice", Location = new Point(12, top + 18), Width = 320, DropDownStyle = ComboBoxStyle.DropDownList };
+            cboChoice.Items.AddRange(items.Cast<object>().ToArray());
+            cboChoice.SelectedItem = selected;
+            Controls.Add(cboChoice);
+            foreach (var button in Controls.OfType<Button>()) button.Top += 46;
+            ClientSize = new Size(ClientSize.Width, ClientSize.Height + 46);
+        }
+
+        internal string Choice
+        {
+            get { return (string)cboChoice.SelectedItem; }
+        }
+
+        /// <summary>
         /// Gives the reason why the values cannot be taken, or null when they can.
         /// </summary>
         internal string CheckValues()
         {
             if (Values[0] == "") return PNLang.Instance.GetMessageText("empty_name", "The name may not be empty.");
+            if (cboChoice != null && cboChoice.SelectedItem == null) return PNLang.Instance.GetMessageText("no_choice", "Choose one of the list.");
             if (m_UsedNames.Contains(Values[0])) return PNLang.Instance.GetMessageText("name_exists", "This name is already used.");
             return null;
         }

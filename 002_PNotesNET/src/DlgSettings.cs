@@ -35,6 +35,7 @@ namespace PNotes.NET
                 Text = PNLang.Instance.GetCaptionText("settings", "Preferences");
                 loadGeneral();
                 loadProtection();
+                loadNetwork();
                 loadTable(tSearchProviders, m_Settings.SearchProviders);
                 loadTable(tExternals, m_Settings.Externals);
                 lstTags.Items.AddRange(m_Settings.Tags.Cast<object>().ToArray());
@@ -68,6 +69,7 @@ namespace PNotes.NET
             try
             {
                 m_Settings.Protection.SyncComps = tableRows(tSync);
+                m_Settings.Network.MailContacts = tableRows(tMailContacts);
                 m_Settings.SearchProviders = tableRows(tSearchProviders);
                 m_Settings.Externals = tableRows(tExternals);
                 m_Settings.Tags = lstTags.Items.Cast<string>().ToList();
@@ -152,11 +154,11 @@ namespace PNotes.NET
         /// <summary>
         /// Asks for a new row of the grid's table and adds it.
         /// </summary>
-        private void addRow(DataGridView grid, DataTable table, string caption)
+        private DataRow addRow(DataGridView grid, DataTable table, string caption)
         {
             using (var dlg = new DlgAddEdit(DlgAddEditMode.Add, caption, fieldLabels(grid), null, rowNames(table)))
             {
-                if (dlg.ShowDialog(this) == DialogResult.OK) table.Rows.Add(dlg.Values);
+                return dlg.ShowDialog(this) == DialogResult.OK ? table.Rows.Add(dlg.Values) : null;
             }
         }
 
@@ -406,6 +408,203 @@ namespace PNotes.NET
         }
         #endregion
 
+        #region Network
+        private void loadNetwork()
+        {
+            loadChecks(pnlNetwork, m_Settings.Network);
+            txtExchPort.Text = m_Settings.Network.ExchPort.ToString(CultureInfo.InvariantCulture);
+            loadGroups(null);
+            loadTable(tMailContacts, m_Settings.Network.MailContacts);
+            grdMailContacts_SelectionChanged(grdMailContacts, EventArgs.Empty);
+        }
+
+        private string selectedGroup
+        {
+            get { return tvwContactsGroups.SelectedNode != null ? tvwContactsGroups.SelectedNode.Text : null; }
+        }
+
+        /// <summary>
+        /// Fills the tree with the groups and selects the given one, or the first.
+        /// </summary>
+        private void loadGroups(string select)
+        {
+            tvwContactsGroups.Nodes.Clear();
+            foreach (string group in m_Settings.Network.ContactGroups)
+            {
+                var node = tvwContactsGroups.Nodes.Add(group, group, 1, 1);
+                if (group == select) tvwContactsGroups.SelectedNode = node;
+            }
+            if (tvwContactsGroups.SelectedNode == null && tvwContactsGroups.Nodes.Count > 0) tvwContactsGroups.SelectedNode = tvwContactsGroups.Nodes[0];
+            showGroupContacts();
+        }
+
+        /// <summary>
+        /// Lists the selected group's contacts.
+        /// </summary>
+        private void showGroupContacts()
+        {
+            tContacts.Clear();
+            foreach (var contact in m_Settings.Network.Contacts.Where(c => c[3] == selectedGroup)) tContacts.Rows.Add(contact[0], contact[1], contact[2]);
+            cmdEditContactGroup.Enabled = cmdDeleteContactGroup.Enabled = selectedGroup != null;
+            grdContacts_SelectionChanged(grdContacts, EventArgs.Empty);
+        }
+
+        private string[] selectedContact()
+        {
+            DataRow row = selectedRow(grdContacts);
+            return row == null ? null : m_Settings.Network.Contacts.First(c => c[0] == (string)row[0]);
+        }
+
+        /// <summary>
+        /// Asks for a contact's name, computer name, IP address and group.
+        /// </summary>
+        private void editContact(string[] contact)
+        {
+            var mode = contact == null ? DlgAddEditMode.Add : DlgAddEditMode.Edit;
+            var names = m_Settings.Network.Contacts.Select(c => c[0]).Where(n => contact == null || n != contact[0]);
+            using (var dlg = new DlgAddEdit(mode, PNLang.Instance.GetCaptionText("contact", "Contact"), fieldLabels(grdContacts), contact, names))
+            {
+                dlg.AddChoice(lblGroups.Text, m_Settings.Network.ContactGroups.ToArray(), contact != null ? contact[3] : selectedGroup);
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                var values = dlg.Values.Concat(new[] { dlg.Choice }).ToArray();
+                if (contact == null) m_Settings.Network.Contacts.Add(values);
+                else values.CopyTo(contact, 0);
+                loadGroups(dlg.Choice);
+            }
+        }
+
+        /// <summary>
+        /// Asks for a group's name; a renamed group keeps its contacts.
+        /// </summary>
+        private void editGroup(string group)
+        {
+            var groups = m_Settings.Network.ContactGroups;
+            using (var dlg = new DlgAddEdit(group == null ? DlgAddEditMode.Add : DlgAddEditMode.Edit, lblGroups.Text,
+                new[] { PNLang.Instance.GetCaptionText("group_name", "Name") }, group == null ? null : new[] { group }, groups.Where(g => g != group)))
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                string name = dlg.Values[0];
+                if (group == null)
+                {
+                    groups.Add(name);
+                }
+                else
+                {
+                    groups[groups.IndexOf(group)] = name;
+                    foreach (var contact in m_Settings.Network.Contacts.Where(c => c[3] == group)) contact[3] = name;
+                }
+                loadGroups(name);
+            }
+        }
+
+        private void networkCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+            keepCheck(sender, m_Settings.Network);
+        }
+
+        private void txtExchPort_TextChanged(object sender, EventArgs e)
+        {
+            int port;
+            if (int.TryParse(txtExchPort.Text, out port)) m_Settings.Network.ExchPort = port;
+        }
+
+        private void tvwContactsGroups_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            showGroupContacts();
+        }
+
+        private void tvwContactsGroups_PNTreeNodeDoubleClick(object sender, PNControls.PNTreeNodeDoubleClickEventArgs e)
+        {
+            if (e.Node != null) editGroup(e.Node.Text);
+        }
+
+        private void cmdAddGroup_Click(object sender, EventArgs e)
+        {
+            editGroup(null);
+        }
+
+        private void cmdEditGroup_Click(object sender, EventArgs e)
+        {
+            if (selectedGroup != null) editGroup(selectedGroup);
+        }
+
+        private void cmdDeleteGroup_Click(object sender, EventArgs e)
+        {
+            string group = selectedGroup;
+            if (group == null || !confirm(PNLang.Instance.GetMessageText("delete_group", "Delete the group and its contacts?"))) return;
+            m_Settings.Network.ContactGroups.Remove(group);
+            m_Settings.Network.Contacts.RemoveAll(c => c[3] == group);
+            loadGroups(null);
+        }
+
+        private void cmdAddContact_Click(object sender, EventArgs e)
+        {
+            editContact(null);
+        }
+
+        private void cmdEditContact_Click(object sender, EventArgs e)
+        {
+            var contact = selectedContact();
+            if (contact != null) editContact(contact);
+        }
+
+        private void grdContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) cmdEditContact_Click(sender, e);
+        }
+
+        private void cmdDeleteContact_Click(object sender, EventArgs e)
+        {
+            var contact = selectedContact();
+            if (contact == null || !confirm(PNLang.Instance.GetMessageText("delete_item", "Delete the selected item?"))) return;
+            m_Settings.Network.Contacts.Remove(contact);
+            showGroupContacts();
+        }
+
+        private void grdContacts_SelectionChanged(object sender, EventArgs e)
+        {
+            enableRowButtons(grdContacts, cmdEditContact, cmdDeleteContact);
+        }
+
+        private void grdContacts_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == 0) grdContacts.DrawImageAndTextCell(imlChecks.Images[2], e);
+        }
+
+        private void cmdAddMailContact_Click(object sender, EventArgs e)
+        {
+            DataRow row = addRow(grdMailContacts, tMailContacts, PNLang.Instance.GetCaptionText("mail_contact", "Mail contact"));
+            if (row != null) row["Id"] = tMailContacts.Rows.Cast<DataRow>().Select(r => r["Id"] is int ? (int)r["Id"] : 0).Max() + 1;
+        }
+
+        private void cmdEditMailContact_Click(object sender, EventArgs e)
+        {
+            editRow(grdMailContacts, tMailContacts, PNLang.Instance.GetCaptionText("mail_contact", "Mail contact"));
+        }
+
+        private void grdMailContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) editRow(grdMailContacts, tMailContacts, PNLang.Instance.GetCaptionText("mail_contact", "Mail contact"));
+        }
+
+        private void cmdDeleteMailContact_Click(object sender, EventArgs e)
+        {
+            deleteRow(grdMailContacts, tMailContacts);
+        }
+
+        private void cmdClearMailContacts_Click(object sender, EventArgs e)
+        {
+            if (confirm(PNLang.Instance.GetMessageText("clear_mail_contacts", "Delete all mail contacts?"))) tMailContacts.Clear();
+            grdMailContacts_SelectionChanged(sender, e);
+        }
+
+        private void grdMailContacts_SelectionChanged(object sender, EventArgs e)
+        {
+            enableRowButtons(grdMailContacts, cmdEditMailContact, cmdDeleteMailContact);
+            cmdClearMailContacts.Enabled = tMailContacts.Rows.Count > 0;
+        }
+        #endregion
+
         #region Misc
         private void cmdAddProv_Click(object sender, EventArgs e)
         {
@@ -481,54 +680,6 @@ namespace PNotes.NET
         #endregion
 
         #region Other pages
-        private void grdContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void grdContacts_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
-        {
-        }
-
-        private void grdContacts_SelectionChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdAddContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdEditContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdDeleteContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tvwContactsGroups_PNTreeNodeDoubleClick(object sender, PNControls.PNTreeNodeDoubleClickEventArgs e)
-        {
-        }
-
-        private void tvwContactsGroups_AfterSelect(object sender, TreeViewEventArgs e)
-        {
-        }
-
-        private void cmdAddGroup_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdEditGroup_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdDeleteGroup_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void txtExchPort_TextChanged(object sender, EventArgs e)
-        {
-        }
-
         private void cmdRemovePostPlugin_Click(object sender, EventArgs e)
         {
         }
@@ -557,10 +708,6 @@ namespace PNotes.NET
         {
         }
 
-        private void networkCheckBox_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
         private void cmdCheckSyncPlugUpdate_Click(object sender, EventArgs e)
         {
         }
@@ -573,29 +720,6 @@ namespace PNotes.NET
         {
         }
 
-        private void grdMailContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void grdMailContacts_SelectionChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdAddMailContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdEditMailContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdDeleteMailContact_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdClearMailContacts_Click(object sender, EventArgs e)
-        {
-        }
         #endregion
     }
 }

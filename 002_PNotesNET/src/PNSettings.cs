@@ -13,6 +13,7 @@ namespace PNotes.NET
         public PNConfig Config = new PNConfig();
         public PNGeneralSettings GeneralSettings = new PNGeneralSettings();
         public PNProtectionSettings Protection = new PNProtectionSettings();
+        public PNNetworkSettings Network = new PNNetworkSettings();
         /// <summary>
         /// Rows of the Misc page's lists: name and query line; name, program and command line.
         /// </summary>
@@ -79,6 +80,36 @@ namespace PNotes.NET
         /// Local synchronization computers: computer name, notes file and DB file locations.
         /// </summary>
         public List<string[]> SyncComps = new List<string[]>();
+    }
+
+    /// <summary>
+    /// The Network page; check boxes as on the General page.
+    /// </summary>
+    public class PNNetworkSettings
+    {
+        public bool EnableExchange;
+        public bool SaveBeforeSending;
+        public bool HideAfterSending;
+        public bool NoNotifyOnSend;
+        public bool NoContInContextMenu;
+        public bool ShowAfterReceiving;
+        public bool ShowIncomingOnClick;
+        public bool ShowRecOnClick;
+        public bool NoNotifyOnArrive;
+        public bool NoSoundOnArrive;
+        public bool SyncOnStart;
+        public bool IncludeBinInSync;
+        public bool SaveBeforeSync;
+        public int ExchPort = 27950;
+        public List<string> ContactGroups = new List<string>();
+        /// <summary>
+        /// Contacts: name, computer name, IP address and group.
+        /// </summary>
+        public List<string[]> Contacts = new List<string[]>();
+        /// <summary>
+        /// Mail contacts: display name, mail address and id.
+        /// </summary>
+        public List<string[]> MailContacts = new List<string[]>();
     }
 
     public class PNConfig
