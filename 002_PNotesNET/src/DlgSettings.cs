@@ -18,6 +18,7 @@ namespace PNotes.NET
         private const string DATE_FORMAT_CHARS = "dMyHhmst";
         private const string TIME_FORMAT_CHARS = "Hhmst";
         private readonly PNSettings m_Settings;
+        private readonly List<IPlugin> m_RemovedPlugins = new List<IPlugin>();
 
         public DlgSettings()
         {
@@ -36,6 +37,7 @@ namespace PNotes.NET
                 loadGeneral();
                 loadProtection();
                 loadNetwork();
+                loadPlugins();
                 loadTable(tSearchProviders, m_Settings.SearchProviders);
                 loadTable(tExternals, m_Settings.Externals);
                 lstTags.Items.AddRange(m_Settings.Tags.Cast<object>().ToArray());
@@ -74,7 +76,10 @@ namespace PNotes.NET
                 m_Settings.Externals = tableRows(tExternals);
                 m_Settings.Tags = lstTags.Items.Cast<string>().ToList();
                 bool languageChanged = m_Settings.Config.Language != PNStatic.Settings.Config.Language;
+                m_Settings.PluginsToRemove.AddRange(m_RemovedPlugins.Select(PNPlugins.FileOf));
+                PNPlugins.Plugins.RemoveAll(m_RemovedPlugins.Contains);
                 PNStatic.Settings = m_Settings;
+                PNPlugins.RemovePending();
                 m_Settings.Save();
                 if (languageChanged)
                 {
@@ -605,6 +610,117 @@ namespace PNotes.NET
         }
         #endregion
 
+        #region Plug-ins
+        private void loadPlugins()
+        {
+            fillPluginList(lstSocial, PNPlugins.Plugins.OfType<IPostPlugin>());
+            fillPluginList(lstSyncPlugins, PNPlugins.Plugins.OfType<ISyncPlugin>());
+            lstSocial_SelectedIndexChanged(lstSocial, EventArgs.Empty);
+            lstSyncPlugins_SelectedIndexChanged(lstSyncPlugins, EventArgs.Empty);
+            cboPostCount.SelectedItem = m_Settings.PostCount;
+        }
+
+        /// <summary>
+        /// Lists the plug-ins that are not removed, checked when enabled.
+        /// </summary>
+        private void fillPluginList(PNControls.PNCheckedListBox list, IEnumerable<IPlugin> plugins)
+        {
+            list.DisplayMember = "Name";
+            list.Items.Clear();
+            foreach (var plugin in plugins.Except(m_RemovedPlugins))
+            {
+                int index = list.Items.Add(plugin);
+                list.SetItemChecked(index, m_Settings.EnabledPlugins.Contains(plugin.Name), false);
+            }
+        }
+
+        private void keepPluginCheck(ListBox list, ItemCheckEventArgs e)
+        {
+            string name = ((IPlugin)list.Items[e.Index]).Name;
+            m_Settings.EnabledPlugins.Remove(name);
+            if (e.NewValue == CheckState.Checked) m_Settings.EnabledPlugins.Add(name);
+        }
+
+        private static void showPluginDetails(ListBox list, Control details, Control header, Label author, Label version, Label info, Button remove)
+        {
+            var plugin = list.SelectedItem as IPlugin;
+            details.Enabled = header.Enabled = remove.Enabled = plugin != null;
+            author.Text = plugin != null ? plugin.Author : "";
+            version.Text = plugin != null ? plugin.Version : "";
+            info.Text = plugin != null ? plugin.Info : "";
+        }
+
+        /// <summary>
+        /// Takes the selected plug-in off the list; OK removes it from the plug-ins folder.
+        /// </summary>
+        private void removePlugin(ListBox list)
+        {
+            var plugin = list.SelectedItem as IPlugin;
+            if (plugin == null || !confirm(PNLang.Instance.GetMessageText("remove_plugin", "Remove the selected plug-in?"))) return;
+            m_RemovedPlugins.Add(plugin);
+            m_Settings.EnabledPlugins.Remove(plugin.Name);
+            loadPlugins();
+        }
+
+        private void lstSocial_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            keepPluginCheck(lstSocial, e);
+        }
+
+        private void lstSyncPlugins_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            keepPluginCheck(lstSyncPlugins, e);
+        }
+
+        private void lstSocial_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            showPluginDetails(lstSocial, tblPluginDetails, pnsSocPluginDetails, lblSocPAuthor, lblSocPVersion, lblSocPInfo, cmdRemovePostPlugin);
+        }
+
+        private void lstSyncPlugins_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            showPluginDetails(lstSyncPlugins, tblSyncPluginDetails, pnsSyncPluginDetails, lblSyncPAuthor, lblSyncPVersion, lblSyncPInfo, cmdRemoveSyncPlugin);
+        }
+
+        private void cmdRemovePostPlugin_Click(object sender, EventArgs e)
+        {
+            removePlugin(lstSocial);
+        }
+
+        private void cmdRemoveSyncPlugin_Click(object sender, EventArgs e)
+        {
+            removePlugin(lstSyncPlugins);
+        }
+
+        private void cboPostCount_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            m_Settings.PostCount = (string)cboPostCount.SelectedItem;
+        }
+
+        private void cmdCheckPlugUpdate_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, PNPlugins.CheckUpdates("social"), cmdCheckSocPlugUpdate.Text);
+        }
+
+        private void cmdCheckSyncPlugUpdate_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, PNPlugins.CheckUpdates("sync"), cmdCheckSyncPlugUpdate.Text);
+        }
+
+        private void cmdSyncNow_Click(object sender, EventArgs e)
+        {
+            var plugin = lstSyncPlugins.SelectedItem as ISyncPlugin;
+            string message;
+            if (plugin == null || !m_Settings.EnabledPlugins.Contains(plugin.Name))
+                message = PNLang.Instance.GetMessageText("select_sync_plugin", "Select an enabled synchronization plug-in.");
+            else if (plugin.Synchronize(PNNotesOperations.NotesFile))
+                message = PNLang.Instance.GetMessageText("sync_done", "Synchronization completed.");
+            else
+                message = PNLang.Instance.GetMessageText("sync_failed", "Synchronization failed.");
+            MessageBox.Show(this, message, cmdSyncNow.Text);
+        }
+        #endregion
+
         #region Misc
         private void cmdAddProv_Click(object sender, EventArgs e)
         {
@@ -677,49 +793,6 @@ namespace PNotes.NET
         {
             if (lstTags.SelectedIndex >= 0) lstTags.Items.RemoveAt(lstTags.SelectedIndex);
         }
-        #endregion
-
-        #region Other pages
-        private void cmdRemovePostPlugin_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdCheckPlugUpdate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cboPostCount_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void lstSocial_ItemCheck(object sender, ItemCheckEventArgs e)
-        {
-        }
-
-        private void lstSocial_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdRemoveSyncPlugin_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdSyncNow_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdCheckSyncPlugUpdate_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void lstSyncPlugins_ItemCheck(object sender, ItemCheckEventArgs e)
-        {
-        }
-
-        private void lstSyncPlugins_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
         #endregion
     }
 }

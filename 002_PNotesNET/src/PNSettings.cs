@@ -20,6 +20,13 @@ namespace PNotes.NET
         public List<string[]> SearchProviders = new List<string[]>();
         public List<string[]> Externals = new List<string[]>();
         public List<string> Tags = new List<string>();
+        /// <summary>
+        /// Names of the enabled plug-ins, files of removed plug-ins still to delete, and the
+        /// number of posts.
+        /// </summary>
+        public List<string> EnabledPlugins = new List<string>();
+        public List<string> PluginsToRemove = new List<string>();
+        public string PostCount = "10";
 
         private static string FilePath
         {

@@ -40,6 +40,7 @@ namespace PNotes.NET
             Settings = PNSettings.Load();
             PNLang.Instance.LoadLanguage(Settings.Config.Language);
             PNNotesOperations.LoadNotes();
+            PNPlugins.Load();
         }
 
         internal static void LogException(Exception ex, bool showMessage)
