@@ -16,6 +16,7 @@ namespace PNotes.NET
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             PNStatic.Interactive = true;
+            Application.ThreadException += (s, e) => PNStatic.LogException(e.Exception, true);
             PNStatic.Start(args.Length > 0 ? args[0] : Path.Combine(Application.StartupPath, "data"));
             Application.Run(new FormMain());
         }
