@@ -107,8 +107,8 @@ namespace PNotes.NET
         }
 
         /// <summary>
-        /// Checks each check box on the page whose name, less its "chk" prefix, names a true field
-        /// of the settings.
+        /// Sets each check box on the page from the settings field named as the check box less its
+        /// "chk" prefix; check boxes without such a field are left alone.
         /// </summary>
         private static void loadChecks(Control page, object settings)
         {
@@ -399,7 +399,7 @@ namespace PNotes.NET
 
         private void grdLocalSync_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) editRow(grdLocalSync, tSync, PNLang.Instance.GetCaptionText("sync_computer", "Computer"));
+            if (e.RowIndex >= 0) cmdEditComp_Click(sender, e);
         }
 
         private void cmdRemoveComp_Click(object sender, EventArgs e)
@@ -589,7 +589,7 @@ namespace PNotes.NET
 
         private void grdMailContacts_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) editRow(grdMailContacts, tMailContacts, PNLang.Instance.GetCaptionText("mail_contact", "Mail contact"));
+            if (e.RowIndex >= 0) cmdEditMailContact_Click(sender, e);
         }
 
         private void cmdDeleteMailContact_Click(object sender, EventArgs e)
@@ -734,7 +734,7 @@ namespace PNotes.NET
 
         private void grdSearchProvs_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) editRow(grdSearchProvs, tSearchProviders, PNLang.Instance.GetCaptionText("search_provider", "Search provider"));
+            if (e.RowIndex >= 0) cmdEditProv_Click(sender, e);
         }
 
         private void cmdDeleteProv_Click(object sender, EventArgs e)
@@ -759,7 +759,7 @@ namespace PNotes.NET
 
         private void grdExternals_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex >= 0) editRow(grdExternals, tExternals, PNLang.Instance.GetCaptionText("external_program", "External program"));
+            if (e.RowIndex >= 0) cmdEditExt_Click(sender, e);
         }
 
         private void cmdDeleteExt_Click(object sender, EventArgs e)
