@@ -8,13 +8,6 @@ namespace PNotes.Tests
 {
     public class NetworkPageTests
     {
-        private static DlgSettings OpenNetwork()
-        {
-            var dlg = SettingsTests.Open();
-            Find.In<ToolStrip>(dlg, "tbrPages").Items["cmdPageNetwork"].PerformClick();
-            return dlg;
-        }
-
         private static string[] Rows(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray();
@@ -24,7 +17,7 @@ namespace PNotes.Tests
         public void GroupsHoldTheirContactsAndTakeThemAlongWhenDeleted()
         {
             TestData.Start();
-            var dlg = OpenNetwork();
+            var dlg = SettingsTests.Open("cmdPageNetwork");
             Find.In<CheckBox>(dlg, "chkEnableExchange").Checked = true;
             Find.In<TextBox>(dlg, "txtExchPort").Text = "27951";
             var tree = Find.In<PNTreeView>(dlg, "tvwContactsGroups");
@@ -62,7 +55,7 @@ namespace PNotes.Tests
         public void MailContactsAreAddedEditedAndCleared()
         {
             TestData.Start();
-            var dlg = OpenNetwork();
+            var dlg = SettingsTests.Open("cmdPageNetwork");
             var grid = Find.In<PNDataGridView>(dlg, "grdMailContacts");
             var items = Find.In<ToolStrip>(dlg, "tbrMailContacts").Items;
             Assert.False(items["cmdClearMailContacts"].Enabled);
@@ -74,7 +67,7 @@ namespace PNotes.Tests
             Assert.Equal(new[] { new[] { "Ann", "ann@example.org", "1" }, new[] { "Bobby", "bobby@example.org", "2" } }, PNSettings.Load().Network.MailContacts);
 
             PNStatic.Settings = PNSettings.Load();
-            dlg = OpenNetwork();
+            dlg = SettingsTests.Open("cmdPageNetwork");
             items = Find.In<ToolStrip>(dlg, "tbrMailContacts").Items;
             UI.Answer(items["cmdAddMailContact"].PerformClick, UI.Fill("Carl", "carl@example.org"));
             Assert.Equal(3, Find.In<PNDataGridView>(dlg, "grdMailContacts").Rows[2].Cells[2].Value);

@@ -22,8 +22,7 @@ namespace PNotes.Tests
 
         private static DlgSettings OpenPluginTab(string tab)
         {
-            var dlg = SettingsTests.Open();
-            Find.In<ToolStrip>(dlg, "tbrPages").Items["cmdPageNetwork"].PerformClick();
+            var dlg = SettingsTests.Open("cmdPageNetwork");
             var tabs = Find.In<TabControl>(dlg, "tabNetwork");
             tabs.SelectedTab = (TabPage)tabs.Controls[tab];
             return dlg;

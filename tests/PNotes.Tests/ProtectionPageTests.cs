@@ -21,18 +21,11 @@ namespace PNotes.Tests
             };
         }
 
-        private static DlgSettings OpenProtection()
-        {
-            var dlg = SettingsTests.Open();
-            Find.In<ToolStrip>(dlg, "tbrPages").Items["cmdPageProtection"].PerformClick();
-            return dlg;
-        }
-
         [Fact]
         public void PasswordIsCreatedChangedAndRemovedAndKeptAsAHashOnly()
         {
             TestData.Start();
-            var dlg = OpenProtection();
+            var dlg = SettingsTests.Open("cmdPageProtection");
             Button create = Find.In<Button>(dlg, "cmdCreatePwrd"), change = Find.In<Button>(dlg, "cmdChangePwrd"), remove = Find.In<Button>(dlg, "cmdRemovePwrd");
             Assert.True(create.Enabled);
             Assert.False(change.Enabled || remove.Enabled);
@@ -45,7 +38,7 @@ namespace PNotes.Tests
             Assert.DoesNotContain("secret1", file);
             Assert.Contains(DlgPassword.Hash("secret1"), file);
 
-            dlg = OpenProtection();
+            dlg = SettingsTests.Open("cmdPageProtection");
             change = Find.In<Button>(dlg, "cmdChangePwrd");
             UI.Answer(change.PerformClick, Password("wrong", "secret2", "secret2"), UI.Press(DialogResult.OK), Password("secret1", null, null));
             remove = Find.In<Button>(dlg, "cmdRemovePwrd");

@@ -9,10 +9,14 @@ namespace PNotes.Tests
 {
     public class SettingsTests
     {
-        internal static DlgSettings Open()
+        /// <summary>
+        /// Opens Preferences and, when a page button is named, switches to that page.
+        /// </summary>
+        internal static DlgSettings Open(string page = null)
         {
             var dlg = new DlgSettings();
             dlg.Show();
+            if (page != null) Find.In<ToolStrip>(dlg, "tbrPages").Items[page].PerformClick();
             return dlg;
         }
 
