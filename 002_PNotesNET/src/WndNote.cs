@@ -6,7 +6,7 @@ namespace PNotes.NET
 {
     /// <summary>
     /// The window of one note: its text, and Save, Rename, Delete and Hide. Closing it hides the
-    /// note.
+    /// note. It follows language changes until it is disposed.
     /// </summary>
     internal class WndNote : Form
     {
@@ -29,6 +29,13 @@ namespace PNotes.NET
             Size = new System.Drawing.Size(260, 220);
             PNLang.Instance.ApplyControlLanguage(this);
             FormClosing += WndNote_FormClosing;
+            PNStatic.FormMain.LanguageChanged += FormMain_LanguageChanged;
+            Disposed += (s, e) => PNStatic.FormMain.LanguageChanged -= FormMain_LanguageChanged;
+        }
+
+        private void FormMain_LanguageChanged(object sender, EventArgs e)
+        {
+            PNLang.Instance.ApplyControlLanguage(this);
         }
 
         private void WndNote_FormClosing(object sender, FormClosingEventArgs e)

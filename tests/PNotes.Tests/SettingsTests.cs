@@ -67,7 +67,7 @@ namespace PNotes.Tests
         }
 
         [Fact]
-        public void ChangingTheLanguageTranslatesTheOpenSearch()
+        public void ChangingTheLanguageTranslatesTheOpenWindowsBothWays()
         {
             var main = TestData.Start();
             main.ShowSearchByDates();
@@ -75,6 +75,8 @@ namespace PNotes.Tests
             var list = Find.In<PNCheckedListBox>(search, "lstDates");
             list.SetItemChecked(4, true, true);
             Assert.Equal("Created", list.Items[0]);
+            PNNotesOperations.NewNote();
+            var noteBar = Find.In<ToolStrip>(Application.OpenForms.OfType<WndNote>().Last(), "tbrNote");
 
             var dlg = Open();
             Find.In<ComboBox>(dlg, "cboLanguage").SelectedItem = "deutsch.xml";
@@ -83,6 +85,14 @@ namespace PNotes.Tests
             Assert.Equal(new[] { 4 }, list.CheckedIndices);
             Assert.Equal("Suche nach Datum", search.Text);
             Assert.Equal("Datei", main.MainMenuStrip.Items[0].Text);
+            Assert.Equal("Speichern", noteBar.Items["cmdSaveNote"].Text);
+
+            dlg = Open();
+            Find.In<ComboBox>(dlg, "cboLanguage").SelectedItem = "english.xml";
+            Ok(dlg);
+            Assert.Equal(new[] { "Created", "Find", "Note name" }, new[] { list.Items[0], search.Controls["cmdFind"].Text, Find.In<PNDataGridView>(search, "grdDates").Columns[0].HeaderText });
+            Assert.Equal("File", main.MainMenuStrip.Items[0].Text);
+            Assert.Equal("Save", noteBar.Items["cmdSaveNote"].Text);
             search.Close();
         }
     }
