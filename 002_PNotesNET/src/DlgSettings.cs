@@ -714,7 +714,10 @@ namespace PNotes.NET
             if (plugin == null || !m_Settings.EnabledPlugins.Contains(plugin.Name))
                 message = PNLang.Instance.GetMessageText("select_sync_plugin", "Select an enabled synchronization plug-in.");
             else if (plugin.Synchronize(PNNotesOperations.NotesFile))
+            {
+                PNNotesOperations.ReloadNotes();
                 message = PNLang.Instance.GetMessageText("sync_done", "Synchronization completed.");
+            }
             else
                 message = PNLang.Instance.GetMessageText("sync_failed", "Synchronization failed.");
             MessageBox.Show(this, message, cmdSyncNow.Text);

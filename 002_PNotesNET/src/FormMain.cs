@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace PNotes.NET
@@ -90,10 +89,7 @@ namespace PNotes.NET
         private void FormMain_Load(object sender, EventArgs e)
         {
             PNLang.Instance.ApplyControlLanguage(this);
-            foreach (var note in PNStatic.Notes.Where(n => n.Visible && n.DateDeleted == DateTime.MinValue).ToList())
-            {
-                PNNotesOperations.ShowHideSpecificNote(note, true);
-            }
+            PNNotesOperations.ShowVisibleNotes();
         }
 
         /// <summary>

@@ -54,6 +54,26 @@ namespace PNotes.NET
             }
         }
 
+        /// <summary>
+        /// Takes the notes from the notes file again: the old notes' windows go and the visible
+        /// notes are shown.
+        /// </summary>
+        internal static void ReloadNotes()
+        {
+            foreach (var wnd in m_Windows.Values) wnd.Dispose();
+            m_Windows.Clear();
+            LoadNotes();
+            ShowVisibleNotes();
+        }
+
+        internal static void ShowVisibleNotes()
+        {
+            foreach (var note in PNStatic.Notes.Where(n => n.Visible && n.DateDeleted == DateTime.MinValue).ToList())
+            {
+                ShowHideSpecificNote(note, true);
+            }
+        }
+
         internal static void SaveNotes()
         {
             Directory.CreateDirectory(PNStatic.DataDir);

@@ -83,7 +83,17 @@ namespace PNotes.Tests
             Assert.False(File.Exists(Path.Combine(folder, "notes.xml")));
             list.SetItemChecked(0, true, true);
             UI.Answer(syncNow.PerformClick, UI.Press(DialogResult.OK));
-            Assert.Equal(File.ReadAllText(PNNotesOperations.NotesFile), File.ReadAllText(Path.Combine(folder, "notes.xml")));
+            string copy = Path.Combine(folder, "notes.xml");
+            Assert.Equal(File.ReadAllText(PNNotesOperations.NotesFile), File.ReadAllText(copy));
+
+            // A newer copy in the folder comes in: the program shows and keeps its notes.
+            File.WriteAllText(copy, File.ReadAllText(copy).Replace("to sync", "from the folder"));
+            File.SetLastWriteTimeUtc(copy, File.GetLastWriteTimeUtc(PNNotesOperations.NotesFile).AddMinutes(1));
+            UI.Answer(syncNow.PerformClick, UI.Press(DialogResult.OK));
+            Assert.Equal("from the folder", Application.OpenForms.OfType<WndNote>().Last().Controls["txtNote"].Text);
+            PNNotesOperations.NewNote();
+            Assert.Equal("from the folder", PNStatic.Notes.First().Text);
+            Assert.Contains("from the folder", File.ReadAllText(PNNotesOperations.NotesFile));
             dlg.Close();
         }
     }
