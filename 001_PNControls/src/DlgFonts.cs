@@ -22,6 +22,7 @@ namespace PNStaticFonts
         private readonly ComboBox cboColor = new ComboBox { Name = "cboColor", Location = new Point(290, 112), Width = 120, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly Label lblSample = new Label { Name = "lblSample", Text = "AaBbYyZz", Location = new Point(12, 220), Size = new Size(398, 60), BorderStyle = BorderStyle.Fixed3D, TextAlign = ContentAlignment.MiddleCenter };
         private readonly float m_Dpi;
+        private readonly Color m_Color;
 
         public event FontSelectedEventHandler FontSelected;
 
@@ -53,8 +54,11 @@ namespace PNStaticFonts
             chkItalic.Checked = start.Italic;
             chkUnderline.Checked = start.Underline;
             chkStrikeout.Checked = start.Strikeout;
-            cboColor.SelectedItem = (color.IsEmpty ? Color.Black : color).Name;
-            if (cboColor.SelectedIndex < 0) cboColor.SelectedItem = Color.Black.Name;
+            // A colour that the list lacks, such as one made from its RGB values, is kept as one
+            // more item.
+            m_Color = color.IsEmpty ? Color.Black : color;
+            if (!cboColor.Items.Contains(m_Color.Name)) cboColor.Items.Add(m_Color.Name);
+            cboColor.SelectedItem = m_Color.Name;
             EventHandler changed = (s, e) => showSample();
             lstFaces.SelectedIndexChanged += changed;
             lstSizes.SelectedIndexChanged += changed;
@@ -78,7 +82,7 @@ namespace PNStaticFonts
 
         public Color SelectedColor
         {
-            get { return Color.FromName((string)cboColor.SelectedItem); }
+            get { return (string)cboColor.SelectedItem == m_Color.Name ? m_Color : Color.FromName((string)cboColor.SelectedItem); }
         }
 
         public static Font FontFromLogFont(LOGFONT font, float dpi)

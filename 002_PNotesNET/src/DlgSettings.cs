@@ -580,6 +580,7 @@ namespace PNotes.NET
         {
             DataRow row = addRow(grdMailContacts, tMailContacts, PNLang.Instance.GetCaptionText("mail_contact", "Mail contact"));
             if (row != null) row["Id"] = tMailContacts.Rows.Cast<DataRow>().Select(r => r["Id"] is int ? (int)r["Id"] : 0).Max() + 1;
+            grdMailContacts_SelectionChanged(sender, e);
         }
 
         private void cmdEditMailContact_Click(object sender, EventArgs e)
@@ -595,6 +596,7 @@ namespace PNotes.NET
         private void cmdDeleteMailContact_Click(object sender, EventArgs e)
         {
             deleteRow(grdMailContacts, tMailContacts);
+            grdMailContacts_SelectionChanged(sender, e);
         }
 
         private void cmdClearMailContacts_Click(object sender, EventArgs e)
@@ -795,6 +797,7 @@ namespace PNotes.NET
         private void cmdDeleteTag_Click(object sender, EventArgs e)
         {
             if (lstTags.SelectedIndex >= 0) lstTags.Items.RemoveAt(lstTags.SelectedIndex);
+            txtTag_TextChanged(sender, e);
         }
         #endregion
     }

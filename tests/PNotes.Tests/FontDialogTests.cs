@@ -62,6 +62,14 @@ namespace PNotes.Tests
         }
 
         [Fact]
+        public void AColourThatTheListLacksComesBackUnchanged()
+        {
+            var component = new PNFontDialog { Color = Color.FromArgb(10, 20, 30) };
+            Show(component, dlg => ((Button)dlg.Controls["cmdOK"]).PerformClick());
+            Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), component.Color.ToArgb());
+        }
+
+        [Fact]
         public void CancelKeepsThePreviousChoice()
         {
             var component = new PNFontDialog { Color = Color.Blue };

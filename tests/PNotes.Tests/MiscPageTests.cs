@@ -52,6 +52,7 @@ namespace PNotes.Tests
             Assert.False(tbr.Items["cmdDeleteTag"].Enabled);
             list.SelectedIndex = 0;
             tbr.Items["cmdDeleteTag"].PerformClick();
+            Assert.True(tbr.Items["cmdAddTag"].Enabled);
             SettingsTests.Ok(dlg);
 
             PNStatic.Settings = PNSettings.Load();

@@ -60,6 +60,7 @@ namespace PNotes.Tests
             var items = Find.In<ToolStrip>(dlg, "tbrMailContacts").Items;
             Assert.False(items["cmdClearMailContacts"].Enabled);
             UI.Answer(items["cmdAddMailContact"].PerformClick, UI.Fill("Ann", "ann@example.org"));
+            Assert.True(items["cmdClearMailContacts"].Enabled);
             UI.Answer(items["cmdAddMailContact"].PerformClick, UI.Fill("Bob", "bob@example.org"));
             grid.Rows[1].Selected = true;
             UI.Answer(items["cmdEditMailContact"].PerformClick, UI.Fill("Bobby", "bobby@example.org"));
