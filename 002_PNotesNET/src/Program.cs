@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
@@ -8,11 +9,17 @@ namespace PNotes.NET
     {
         /// <summary>
         /// Starts the program. The first argument, when given, names the data folder; otherwise the
-        /// notes and settings live in "data" beside the executable.
+        /// notes and settings live in "data" beside the executable. "/u=" hands on to the uninstall.
         /// </summary>
         [STAThread]
         private static void Main(string[] args)
         {
+            // The uninstall shortcut passes "/u={product code}": Windows Installer removes the product.
+            if (args.Length > 0 && args[0].StartsWith("/u=", StringComparison.Ordinal))
+            {
+                Process.Start("msiexec", "/x " + args[0].Substring(3));
+                return;
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             PNStatic.Interactive = true;

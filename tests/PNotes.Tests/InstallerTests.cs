@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Configuration.Install;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -47,6 +48,27 @@ namespace PNotes.Tests
                 Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", oldDesktop);
                 Directory.SetCurrentDirectory(oldDir);
             }
+        }
+
+        [Fact]
+        public void TheUninstallShortcutHandsTheProductCodeToWindowsInstallerAndEnds()
+        {
+            const string code = "{DFC7FE89-D1F6-46B5-B55C-588BBCD3FEA8}";
+            string stubs = Path.GetFullPath(Path.Combine(PNStatic.AppDir, "..", "..", "..", "..", "..", "stubs"));
+            var start = new ProcessStartInfo("mono", "\"" + Path.Combine(PNStatic.AppDir, "PNotes.NET.exe") + "\" \"/u=" + code + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            start.EnvironmentVariables["PATH"] = stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH");
+            using (var process = Process.Start(start))
+            {
+                bool ended = process.WaitForExit(20000);
+                if (!ended) process.Kill();
+                Assert.True(ended);
+                Assert.Contains("/x " + code, process.StandardOutput.ReadToEnd());
+            }
+            Assert.False(Directory.Exists("/u=" + code));
         }
 
         [Fact]
