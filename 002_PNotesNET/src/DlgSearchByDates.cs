@@ -282,7 +282,8 @@ namespace PNotes.NET
                 DateTime from = dtpFrom.Value;
                 DateTime to = dtpTo.Value;
                 // When the note is already listed, it stays as long as any checked date still
-                // falls in the range. All checked kinds are tested, not only the one that changed.
+                // falls in the range, and then shows the changed date. All checked kinds are
+                // tested, not only the one that changed.
                 System.Data.DataRow dr = this.tDates.AsEnumerable().FirstOrDefault(r => (string)r["ID"] == note.ID);
                 if (dr != null)
                 {
@@ -324,6 +325,11 @@ namespace PNotes.NET
                     if (removeIt)
                     {
                         this.tDates.Rows.Remove(dr);
+                    }
+                    else
+                    {
+                        // The changed kind's column follows the name column in NoteDateType's order.
+                        dr[(int)e.Type + 1] = e.NewDate;
                     }
                 }
                 else

@@ -75,7 +75,7 @@ namespace PNotes.Tests
         }
 
         [Fact]
-        public void AnOpenSearchFollowsNewNotesRenamesAndDatesLeavingTheRange()
+        public void AnOpenSearchFollowsNewNotesRenamesAndDateChanges()
         {
             TestData.Start();
             var first = PNNotesOperations.NewNote();
@@ -85,6 +85,9 @@ namespace PNotes.Tests
             Assert.Equal(new[] { first.Name }, Rows(dlg));
             PNNotesOperations.RenameNote(first, "Renamed");
             Assert.Equal(new[] { "Renamed" }, Rows(dlg));
+            // A listed note's changed date shows in its row.
+            PNNotesOperations.SaveNote(first, "x");
+            Assert.Equal(first.DateSaved, ((DataGridView)dlg.Controls["grdDates"]).Rows[0].Cells["Date_Saved"].Value);
             // The listed note's deletion date leaves the range, so the next date change drops it.
             first.DateDeleted = DateTime.Today.AddDays(-1);
             PNNotesOperations.SaveNote(first, "y");
