@@ -174,8 +174,15 @@ namespace PNotes.NET
 
         private void lblInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (e.Button != MouseButtons.Left) return;
-            Process.Start("mailto:" + lblInfo.Links[0].Name);
+            try
+            {
+                if (e.Button != MouseButtons.Left) return;
+                Process.Start("mailto:" + lblInfo.Links[0].Name);
+            }
+            catch (Exception ex)
+            {
+                PNStatic.LogException(ex, true);
+            }
         }
 
         private void lnkOK_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
