@@ -69,9 +69,11 @@ namespace PNControls
 
         public DialogResult ShowDialog(IWin32Window owner)
         {
-            DlgFonts dlgFonts = new DlgFonts(m_Font, m_Color, m_ShowFull);
-            dlgFonts.FontSelected += new FontSelectedEventHandler(dlgFonts_FontSelected);
-            return dlgFonts.ShowDialog(owner);
+            using (DlgFonts dlgFonts = new DlgFonts(m_Font, m_Color, m_ShowFull))
+            {
+                dlgFonts.FontSelected += new FontSelectedEventHandler(dlgFonts_FontSelected);
+                return dlgFonts.ShowDialog(owner);
+            }
         }
 
         void dlgFonts_FontSelected(object sender, FontSelectedEventArgs e)
