@@ -196,8 +196,7 @@ namespace PNotes.NET
             try
             {
                 if (e.Button != MouseButtons.Left) return;
-                string lincensePath = Path.Combine(Application.StartupPath, "License.txt");
-                Process.Start(lincensePath);
+                Process.Start(Path.Combine(Application.StartupPath, "License.txt"));
             }
             catch (Exception ex)
             {

@@ -73,7 +73,7 @@ namespace PNotes.NET
                 // An empty table can hold no row for this note, so the lookup is skipped.
                 if (tDates.Rows.Count > 0)
                 {
-                    changeNodeName(note);
+                    changeNoteName(note);
                 }
             }
             catch (Exception ex)
@@ -222,8 +222,8 @@ namespace PNotes.NET
 
                 // Items.Clear drops the check marks, so the checked indices are saved here and
                 // restored after the list is rebuilt with the new header texts.
-                System.Collections.Generic.List<int> checkeds = new System.Collections.Generic.List<int>();
-                if (this.lstDates.CheckedIndices.Length > 0) checkeds.AddRange(this.lstDates.CheckedIndices);
+                System.Collections.Generic.List<int> checkedIndices = new System.Collections.Generic.List<int>();
+                if (this.lstDates.CheckedIndices.Length > 0) checkedIndices.AddRange(this.lstDates.CheckedIndices);
 
                 this.lstDates.Items.Clear();
                 // Loops over columns 1 through Count-2, which are the five date columns. This
@@ -232,7 +232,7 @@ namespace PNotes.NET
                 {
                     this.lstDates.Items.Add(this.grdDates.Columns[a].HeaderText);
                 }
-                foreach (int i in checkeds)
+                foreach (int i in checkedIndices)
                 {
                     this.lstDates.SetItemChecked(i, true, false);
                 }
@@ -255,10 +255,10 @@ namespace PNotes.NET
             }
         }
         /// <summary>
-        /// Changes the name of the node.
+        /// Changes the note's name in its row.
         /// </summary>
         /// <param name="note">The note.</param>
-        private void changeNodeName(PNote note)
+        private void changeNoteName(PNote note)
         {
             try
             {

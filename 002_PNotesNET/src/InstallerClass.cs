@@ -125,9 +125,9 @@ namespace PNotes.NET {
         string ShortcutDescription {
             get {
                 if (_description == null) {
-                    Assembly ass = Assembly.GetExecutingAssembly();
+                    Assembly assembly = Assembly.GetExecutingAssembly();
                     try {
-                        object[] attrs = ass.GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
+                        object[] attrs = assembly.GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false);
                         AssemblyDescriptionAttribute attr = (AssemblyDescriptionAttribute)attrs[0];
                         _description = attr.Description;
                     }
