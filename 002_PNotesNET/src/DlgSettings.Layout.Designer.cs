@@ -25,7 +25,8 @@ namespace PNotes.NET
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
-        /// The middle of it stands in InitializeComponentPart2 and InitializeComponentPart3.
+        /// The middle of it stands in InitializeGeneralAndProtectionPages and
+        /// InitializeProtectionAndNetworkPages.
         /// </summary>
         private void InitializeComponent()
         {
@@ -505,8 +506,8 @@ namespace PNotes.NET
             this.pnsExchange.Size = new System.Drawing.Size(667, 20);
             this.pnsExchange.TabIndex = 9;
             this.pnsExchange.Text = "Notes exchange";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
+            this.InitializeGeneralAndProtectionPages();
+            this.InitializeProtectionAndNetworkPages();
             this.cmdEditMailContact.Text = "Edit";
             this.cmdEditMailContact.Click += new System.EventHandler(this.cmdEditMailContact_Click);
             // 

@@ -2,7 +2,7 @@ namespace PNotes.NET
 {
     public partial class DlgSettings
     {
-        void InitializeComponentPart2()
+        void InitializeGeneralAndProtectionPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DlgSettings));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
